@@ -112,7 +112,7 @@ namespace GARRINIX {
                 foreach (var state1 in data) {
                     var cmdtemp = "command \"sim/instruments/";
                     var cmdtemp2 = "command \"sim/autopilot/";
-                    if (PFXconn) {
+                    if (isPFXConnected) {
                         if (state1.Value == Convert.ToInt16(PFXcommands.commandID[regularspeedMacthnum])) {
                             SendCommand(cmdtemp + PFXcommands.exa320COMMANDS[regularspeedMacthnum] + "\n");
                             displayText("\n" + "Button Pressed : " + PFXcommands.commandlabels[regularspeedMacthnum] + "\n");

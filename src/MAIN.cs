@@ -82,9 +82,6 @@ namespace GARRINIX
         private const int DBT_DEVICEREMOVECOMPLETE = 32772;
 
         [DllImport("user32.dll", SetLastError = true)]
-        private static extern nint RegisterDeviceNotification(nint hRecipient, nint notificationFilter, uint flags);
-
-        [DllImport("user32.dll", SetLastError = true)]
         private static extern bool UnregisterDeviceNotification(nint handle);
 
         SharpDX.DirectInput.DirectInput directInput;

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using SharpDX.DirectInput;
+using PUConnect;
 
 namespace GARRINIX
 {
@@ -25,8 +26,8 @@ namespace GARRINIX
         private string output2 = "";
 
         private string currentVersiondate = "250313";
-        private string updateUrl = "https://updates.example/downloads/version.txt";
-        private string downloadUrl = "https://updates.example/downloads/files/updates.zip";
+        private string updateUrl = GARRINIX.Properties.Settings.Default.updateUrl;
+        private string downloadUrl = GARRINIX.Properties.Settings.Default.downloadUrl;
 
         private string xplaneIP = "127.0.0.1";
         private int xplanePort = 49000;

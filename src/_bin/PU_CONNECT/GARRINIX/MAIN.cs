@@ -5,15 +5,12 @@ using System.Net.Http;
 using System.Management;
 using System.Speech.Synthesis;
 using System.Security.Cryptography;
-using GARRINIX.HIDInterface;
 using GARRINIX;
-using HIDVPDoF.Adapter;
 using SharpDX.DirectInput;
 using DeviceInfo = SharpDX.DirectInput.DeviceInfo;
 using DeviceType = SharpDX.DirectInput.DeviceType;
 using System.Net.NetworkInformation;
 using System.IO.Compression;
-using HTTPEvents;
 using System.Windows.Forms.VisualStyles;
 
 namespace GARRINIX

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace GARRINIX
+{
+    public class formXP : Form
+    {
+    }
+}
