@@ -110,6 +110,9 @@ namespace GARRINIX {
                 JoystickState state = joystick.GetCurrentState();
                 JoystickUpdate[] data = joystick.GetBufferedData();
                 foreach (var state1 in data) {
+                    if (state1.Offset >= JoystickOffset.Buttons0 && state1.Offset <= JoystickOffset.Buttons127) {
+                        PerformAction(joystick.Information.InstanceName, state1.Offset - JoystickOffset.Buttons0, state1.Value == 128);
+                    }
                     var cmdtemp = "command \"sim/instruments/";
                     var cmdtemp2 = "command \"sim/autopilot/";
                     if (isPFXConnected) {

@@ -68,8 +68,7 @@ namespace PUConnect
             lock (subscriptions)
             {
                 started = true;
-                for (int i = 0; i < subscriptions.Count; i++)
-                    SendRref(subscriptions[i].DataRef, subscriptions[i].Frequency, i);
+                SendSubscriptions(false);
             }
             new Thread(() => Receive(udp)) { IsBackground = true }.Start();
         }
@@ -79,8 +78,7 @@ namespace PUConnect
             lock (subscriptions)
             {
                 if (client == null) return;
-                for (int i = 0; i < subscriptions.Count; i++)
-                    SendRref(subscriptions[i].DataRef, 0, i);
+                SendSubscriptions(true);
                 started = false;
                 client.Close();
                 client = null;
@@ -117,6 +115,15 @@ namespace PUConnect
             {
                 int index = i;
                 Subscribe($"{dataref}[{i}]", 5, value => { text.Bytes[index] = (byte)value; text.Changed = true; });
+            }
+        }
+
+        private void SendSubscriptions(bool stop)
+        {
+            for (int i = 0; i < subscriptions.Count; i++)
+            {
+                SendRref(subscriptions[i].DataRef, stop ? 0 : subscriptions[i].Frequency, i);
+                Thread.Sleep(1); // paced, so that X-Plane's receive buffer takes hundreds of subscriptions
             }
         }
 
