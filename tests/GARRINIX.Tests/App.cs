@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -63,6 +64,16 @@ namespace GARRINIX.Tests
             string dir = Path.Combine(Path.GetTempPath(), "pu-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             return dir;
+        }
+
+        // A socat pseudo-terminal pair: the program opens the first end, the test reads the second.
+        public static (Process socat, SerialPort device) SerialPair(string port)
+        {
+            var socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={port} pty,raw,echo=0,link={port}-device") { UseShellExecute = false });
+            Until(() => File.Exists(port) && File.Exists(port + "-device"));
+            var device = new SerialPort(port + "-device", 9600) { ReadTimeout = 3000 };
+            device.Open();
+            return (socat, device);
         }
 
         public void Dispose()

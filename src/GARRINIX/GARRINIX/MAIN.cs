@@ -60,6 +60,8 @@ namespace GARRINIX
         private void Form_Load(object sender, EventArgs e)
         {
             DetectDevices();
+            RunDeviceSearch();
+            RunDeviceSearch2();
             updatecheck();
             PFXdetect();
             PFXvaluesLoad();
@@ -468,6 +470,7 @@ namespace GARRINIX
         {
             await Task.Delay(1000);
             AssignSerialPortForPFX();
+            StartPFXSending();
         }
 
         private void AssignSerialPortForPFX()
