@@ -20,12 +20,12 @@ namespace GARRINIX.Tests
 
         public readonly MAIN Main;
 
-        public App(string devices = null, string wmi = null, Action<MAIN> beforeLoad = null)
+        public App(string devices = null, string wmi = null, Action<App> beforeLoad = null)
         {
             Environment.SetEnvironmentVariable("PU_DEVICES", devices);
             Environment.SetEnvironmentVariable("PU_WMI", wmi);
             Main = new MAIN();
-            beforeLoad?.Invoke(Main);
+            beforeLoad?.Invoke(this);
             Main.Show();
         }
 
