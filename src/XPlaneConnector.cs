@@ -12,11 +12,9 @@ namespace PUConnect
         public XPlaneCommand(string command, string description)
         {
             Command = command;
-            Description = description;
         }
 
         public string Command { get; }
-        public string Description { get; }
     }
 
     // X-Plane's UDP interface: CMND, DREF and RREF packets to X-Plane, RREF answers back to the sender's port.
