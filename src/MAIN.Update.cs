@@ -77,7 +77,6 @@ namespace GARRINIX
         private void updateToolStripMenuItem_Click(object sender, EventArgs e)
         {
             updatecheck();
-            updategb.Visible = true;
         }
     }
 }
