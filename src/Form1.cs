@@ -315,14 +315,14 @@ namespace GARRINIX {
         void AddTextToRichTextBox(string f) {
             
             output += "\n" + f;
-            richTextBox1.AppendText(output + Environment.NewLine);
+            richTextBox1.AppendText(f + Environment.NewLine);
             richTextBox1.SelectionStart = richTextBox1.Text.Length;
             richTextBox1.ScrollToCaret();
         }
         void AddTextToRichTextBox2(string x) {
             
             output2 += "\n" + x;
-            richTextBox2.AppendText(output2 + Environment.NewLine);
+            richTextBox2.AppendText(x + Environment.NewLine);
             richTextBox2.SelectionStart = richTextBox2.Text.Length;
             richTextBox2.ScrollToCaret();
         }

@@ -27,6 +27,8 @@ namespace GARRINIX.Tests
             Main = new MAIN();
             beforeLoad?.Invoke(this);
             Main.Show();
+            // The start's PFX search runs a second after Form_Load. Left to a later test with no window, its sending loop would fail that test once this window is gone.
+            Until(() => Get<bool>("isPFXSending"));
         }
 
         public string Log => Get<RichTextBox>("richTextBox1").Text;

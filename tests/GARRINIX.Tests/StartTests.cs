@@ -26,6 +26,7 @@ namespace GARRINIX.Tests
                 App.Pump(1500);
                 Assert.Equal(pfx, app.Get<Label>("label15").ForeColor);
                 Assert.DoesNotContain("PFX found", app.Log);
+                Assert.Single(app.Log.Split('\n'), line => line == "Device detected: PU CDU V2");
             }
         }
 
