@@ -106,7 +106,7 @@ namespace GARRINIX {
             }
         }
         async Task PollJoystick(Joystick joystick) {
-            while (true) {
+            while (joysticks.Contains(joystick)) {
                 JoystickState state = joystick.GetCurrentState();
                 JoystickUpdate[] data = joystick.GetBufferedData();
                 foreach (var state1 in data) {
@@ -286,6 +286,8 @@ namespace GARRINIX {
                 }
                 await Task.Delay(5);
             }
+            joystick.Unacquire();
+            joystick.Dispose();
         }
         protected override void OnFormClosing(FormClosingEventArgs e) {
             PFXvaluesSave();

@@ -11,6 +11,7 @@ namespace GARRINIX
             connector.SubscribeString("sim/aircraft/view/acf_tailnum", 40, value => Invoke(new MethodInvoker(() => tailnumberlabel.Text = "Tailnumber : " + value)));
             connector.SubscribeString("sim/aircraft/view/acf_descrip", 260, value => Invoke(new MethodInvoker(() => deslabel.Text = "Description : " + value)));
             connector.Subscribe("AirbusFBW/NDmodeCapt", 5, value => tolissNDmode = value);
+            connector.Subscribe("AirbusFBW/NDrangeCapt", 5, value => tolissNDrange = value);
             connector.Subscribe("laminar/B738/flt_ctrls/flap_lever", 5, value => PFXZBFlap = value);
             connector.Subscribe("laminar/B738/flt_ctrls/speedbrake_lever", 5, value => PFXZBSpoiler = value);
             connector.Subscribe("laminar/B738/annunciator/nose_gear_transit", 5, value => PFXZBGear = value);

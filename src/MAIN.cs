@@ -28,6 +28,7 @@ namespace GARRINIX
         private bool isLightOn2 = false;
         private int execoffcount2 = 0;
         private bool isPFXSending = false;
+        private int PFXloopcount = 0;
         private bool isPFXConnected = false;
         private int yokeValue = 0;
         private int throttleValue = 0;
@@ -75,6 +76,7 @@ namespace GARRINIX
         private System.Timers.Timer connectionTimer;
         private bool connectorstart;
         private float tolissNDmode;
+        private float tolissNDrange;
 
         //Device Changing
         private const int WM_DEVICECHANGE = 537;
@@ -223,25 +225,25 @@ namespace GARRINIX
 
         public void tolissNDrangeminus()
         {
-            if (tolissNDmode == 5)
+            if (tolissNDrange == 5)
             {
                 btnInputXPCTRREF4("AirbusFBW/NDrangeCapt");
             }
-            if (tolissNDmode == 4)
+            if (tolissNDrange == 4)
             {
                 btnInputXPCTRREF3("AirbusFBW/NDrangeCapt");
             }
-            if (tolissNDmode == 3)
+            if (tolissNDrange == 3)
             {
                 btnInputXPCTRREF2("AirbusFBW/NDrangeCapt");
             }
 
-            if (tolissNDmode == 2)
+            if (tolissNDrange == 2)
             {
                 btnInputXPCTRREF1("AirbusFBW/NDrangeCapt");
             }
 
-            if (tolissNDmode == 1)
+            if (tolissNDrange == 1)
             {
                 btnInputXPCTRREF0("AirbusFBW/NDrangeCapt");
             }
@@ -249,25 +251,25 @@ namespace GARRINIX
 
         public void tolissNDrangeplus()
         {
-            if (tolissNDmode == 0)
+            if (tolissNDrange == 0)
             {
                 btnInputXPCTRREF1("AirbusFBW/NDrangeCapt");
             }
-            if (tolissNDmode == 1)
+            if (tolissNDrange == 1)
             {
                 btnInputXPCTRREF2("AirbusFBW/NDrangeCapt");
             }
-            if (tolissNDmode == 2)
+            if (tolissNDrange == 2)
             {
                 btnInputXPCTRREF3("AirbusFBW/NDrangeCapt");
             }
 
-            if (tolissNDmode == 3)
+            if (tolissNDrange == 3)
             {
                 btnInputXPCTRREF4("AirbusFBW/NDrangeCapt");
             }
 
-            if (tolissNDmode == 4)
+            if (tolissNDrange == 4)
             {
                 btnInputXPCTRREF5("AirbusFBW/NDrangeCapt");
             }

@@ -64,9 +64,10 @@ namespace SharpDX.DirectInput
         public int BufferSize { get; set; }
     }
 
-    public class Joystick
+    public class Joystick : IDisposable
     {
         private long position;
+        private bool acquired;
 
         public Joystick(DirectInput directInput, Guid instanceGuid)
         {
@@ -84,6 +85,17 @@ namespace SharpDX.DirectInput
         public void Acquire()
         {
             position = new FileInfo(Information.Path).Length;
+            acquired = true;
+        }
+
+        public void Unacquire()
+        {
+            acquired = false;
+        }
+
+        public void Dispose()
+        {
+            Unacquire();
         }
 
         public JoystickState GetCurrentState()
@@ -93,6 +105,7 @@ namespace SharpDX.DirectInput
 
         public JoystickUpdate[] GetBufferedData()
         {
+            if (!acquired) throw new InvalidOperationException("The device is not acquired.");
             var updates = new List<JoystickUpdate>();
             using (var stream = new FileStream(Information.Path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
             {

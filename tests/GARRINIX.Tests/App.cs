@@ -41,6 +41,9 @@ namespace GARRINIX.Tests
 
         public void Click(string handler) => Call(handler, Main, EventArgs.Empty);
 
+        // Windows' WM_DEVICECHANGE: 0x8000 a device arrived, 0x8004 one was removed.
+        public void DeviceChange(int change) => Call("WndProc", Message.Create(Main.Handle, 537, (IntPtr)change, IntPtr.Zero));
+
         public static void Until(Func<bool> condition, int timeout = 10000)
         {
             var watch = Stopwatch.StartNew();

@@ -39,10 +39,20 @@ namespace GARRINIX.Tests
                 File.AppendAllText(cdu, "23 128\n23 0\n");
                 App.Until(() => xplane.Commands.Contains("laminar/B738/button/fmc1_exec"));
 
+                // devices detected again: the key still sends its command once
+                app.DeviceChange(0x8000);
+                App.Pump(100);
                 app.Get<CheckBox>("Rightcdu").Checked = true;
                 File.AppendAllText(cdu, "23 128\n");
                 App.Until(() => xplane.Commands.Contains("laminar/B738/button/fmc2_exec"));
+                App.Pump(200);
                 Assert.Equal(2, xplane.Commands.Count());
+
+                // a ToLiss Airbus: the right CDU's line-select key goes to MCDU 2
+                LoadAircraft(xplane, app, "A32N");
+                File.AppendAllText(cdu, "0 128\n");
+                App.Until(() => xplane.Commands.Count() == 3);
+                Assert.Equal("AirbusFBW/MCDU2LSK1L", xplane.Commands.Last());
             }
         }
 
@@ -62,7 +72,7 @@ namespace GARRINIX.Tests
         }
 
         [Fact]
-        public void TolissNdModeStepsFromTheSimulatorsMode()
+        public void TolissNdModeAndRangeStepFromTheSimulatorsValues()
         {
             using (var xplane = new FakeXPlane())
             using (var app = new App())
@@ -83,6 +93,16 @@ namespace GARRINIX.Tests
                 App.Until(() => xplane.DataRefWrites.Any());
                 App.Pump(100);
                 Assert.Equal(new[] { "AirbusFBW/NDmodeCapt = 2" }, xplane.DataRefWrites);
+
+                // the range steps from the simulator's range, whatever the mode
+                xplane.Serve("AirbusFBW/NDrangeCapt", 4);
+                App.Until(() => app.Get<float>("tolissNDrange") == 4);
+                xplane.Clear();
+                app.Call("PerformAction", "PU AUTOPILOT ADDON", 20, true);
+                app.Call("PerformAction", "PU AUTOPILOT ADDON", 21, true);
+                App.Until(() => xplane.DataRefWrites.Count() >= 2);
+                App.Pump(100);
+                Assert.Equal(new[] { "AirbusFBW/NDrangeCapt = 3", "AirbusFBW/NDrangeCapt = 5" }, xplane.DataRefWrites);
             }
         }
 

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,7 +14,8 @@ namespace GARRINIX.Tests
             string dir = App.TempDir();
             string port = Path.Combine(dir, "pfx");
             string wmi = Path.Combine(dir, "wmi.txt");
-            File.WriteAllText(wmi, $"Win32_SerialPort;DeviceID={port};PNPDeviceID=USB\\VID_2401&PID_8297\\1\n");
+            string pfxPort = $"Win32_SerialPort;DeviceID={port};PNPDeviceID=USB\\VID_2401&PID_8297\\1\n";
+            File.WriteAllText(wmi, pfxPort);
             var (socat, pfx) = App.SerialPair(port);
             using (socat)
             using (pfx)
@@ -32,6 +34,18 @@ namespace GARRINIX.Tests
                 pfx.DiscardInBuffer();
                 App.Pump(300);
                 Assert.Equal("PFX,0,0,0,0", pfx.ReadLine());
+
+                // unplugged and plugged in again: one line each 200 ms, from one sending loop
+                File.WriteAllText(wmi, "");
+                app.DeviceChange(0x8004);
+                App.Until(() => app.Log.Contains("PFX COM Closed"));
+                File.WriteAllText(wmi, pfxPort);
+                app.DeviceChange(0x8000);
+                App.Until(() => app.Log.Split('\n').Count(line => line.StartsWith("PFX found on")) == 2);
+                App.Pump(300);
+                pfx.DiscardInBuffer();
+                App.Pump(2000);
+                Assert.InRange(pfx.ReadExisting().Split('\n').Length - 1, 1, 12);
                 socat.Kill();
             }
         }

@@ -547,10 +547,11 @@ namespace GARRINIX
                 return;
 
             isPFXSending = true;
+            int PFXloop = ++PFXloopcount; // 새 루프가 시작되면 이전 루프 종료
 
             await Task.Run(async () =>
             {
-                while (true)
+                while (PFXloop == PFXloopcount)
                 {
                     if (!PFXserial.IsOpen)
                     {
@@ -590,7 +591,7 @@ namespace GARRINIX
                             PFXserial.Write(dataToSend);
                             Console.WriteLine("Sent: " + dataToSend);
                         }
-                        catch (IOException ex)
+                        catch (Exception ex) when (ex is IOException || ex is InvalidOperationException)
                         {
                             Console.WriteLine("Serial Port Error: " + ex.Message);
                         }

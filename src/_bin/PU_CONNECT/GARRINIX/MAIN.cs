@@ -511,36 +511,36 @@ namespace GARRINIX
                         else
                         {
                             // Wenn die rechte CDU ausgewählt ist, führen Sie die entsprechende Aktion basierend auf dem gedrückten Button aus.
-                            if (buttonIndex == 0) { btnInputXP("AirbusFBW/MCDU1LSK1L"); }
-                            else if (buttonIndex == 1) { btnInputXP("AirbusFBW/MCDU1LSK2L"); }
-                            else if (buttonIndex == 2) { btnInputXP("AirbusFBW/MCDU1LSK3L"); }
-                            else if (buttonIndex == 3) { btnInputXP("AirbusFBW/MCDU1LSK4L"); }
-                            else if (buttonIndex == 4) { btnInputXP("AirbusFBW/MCDU1LSK5L"); }
-                            else if (buttonIndex == 5) { btnInputXP("AirbusFBW/MCDU1LSK6L"); }
-                            else if (buttonIndex == 6) { btnInputXP("AirbusFBW/MCDU1LSK1R"); }
-                            else if (buttonIndex == 7) { btnInputXP("AirbusFBW/MCDU1LSK2R"); }
-                            else if (buttonIndex == 8) { btnInputXP("AirbusFBW/MCDU1LSK3R"); }
-                            else if (buttonIndex == 9) { btnInputXP("AirbusFBW/MCDU1LSK4R"); }
-                            else if (buttonIndex == 10) { btnInputXP("AirbusFBW/MCDU1LSK5R"); }
-                            else if (buttonIndex == 11) { btnInputXP("AirbusFBW/MCDU1LSK6R"); }
-                            else if (buttonIndex == 12) { btnInputXP("AirbusFBW/MCDU1DirTo"); }
-                            else if (buttonIndex == 13) { btnInputXP("AirbusFBW/MCDU1Prog"); }
-                            else if (buttonIndex == 14) { btnInputXP("AirbusFBW/MCDU1Perf"); }
-                            else if (buttonIndex == 15) { btnInputXP("AirbusFBW/MCDU1Init"); }
-                            else if (buttonIndex == 16) { btnInputXP("AirbusFBW/MCDU1Data"); }
+                            if (buttonIndex == 0) { btnInputXP("AirbusFBW/MCDU2LSK1L"); }
+                            else if (buttonIndex == 1) { btnInputXP("AirbusFBW/MCDU2LSK2L"); }
+                            else if (buttonIndex == 2) { btnInputXP("AirbusFBW/MCDU2LSK3L"); }
+                            else if (buttonIndex == 3) { btnInputXP("AirbusFBW/MCDU2LSK4L"); }
+                            else if (buttonIndex == 4) { btnInputXP("AirbusFBW/MCDU2LSK5L"); }
+                            else if (buttonIndex == 5) { btnInputXP("AirbusFBW/MCDU2LSK6L"); }
+                            else if (buttonIndex == 6) { btnInputXP("AirbusFBW/MCDU2LSK1R"); }
+                            else if (buttonIndex == 7) { btnInputXP("AirbusFBW/MCDU2LSK2R"); }
+                            else if (buttonIndex == 8) { btnInputXP("AirbusFBW/MCDU2LSK3R"); }
+                            else if (buttonIndex == 9) { btnInputXP("AirbusFBW/MCDU2LSK4R"); }
+                            else if (buttonIndex == 10) { btnInputXP("AirbusFBW/MCDU2LSK5R"); }
+                            else if (buttonIndex == 11) { btnInputXP("AirbusFBW/MCDU2LSK6R"); }
+                            else if (buttonIndex == 12) { btnInputXP("AirbusFBW/MCDU2DirTo"); }
+                            else if (buttonIndex == 13) { btnInputXP("AirbusFBW/MCDU2Prog"); }
+                            else if (buttonIndex == 14) { btnInputXP("AirbusFBW/MCDU2Perf"); }
+                            else if (buttonIndex == 15) { btnInputXP("AirbusFBW/MCDU2Init"); }
+                            else if (buttonIndex == 16) { btnInputXP("AirbusFBW/MCDU2Data"); }
                             else if (buttonIndex == 17) { btnInputXP(""); }
-                            else if (buttonIndex == 18) { btnInputXP("AirbusFBW/MCDU1Fpln"); }
-                            else if (buttonIndex == 19) { btnInputXP("AirbusFBW/MCDU1RadNav"); }
-                            else if (buttonIndex == 20) { btnInputXP("AirbusFBW/MCDU1FuelPred"); }
-                            else if (buttonIndex == 21) { btnInputXP("AirbusFBW/MCDU1SecFpln"); }
-                            else if (buttonIndex == 22) { btnInputXP("AirbusFBW/MCDU1ATC"); }
-                            else if (buttonIndex == 23) { btnInputXP("AirbusFBW/MCDU1Menu"); }
-                            else if (buttonIndex == 24) { btnInputXP("AirbusFBW/MCDU1Airport"); }
+                            else if (buttonIndex == 18) { btnInputXP("AirbusFBW/MCDU2Fpln"); }
+                            else if (buttonIndex == 19) { btnInputXP("AirbusFBW/MCDU2RadNav"); }
+                            else if (buttonIndex == 20) { btnInputXP("AirbusFBW/MCDU2FuelPred"); }
+                            else if (buttonIndex == 21) { btnInputXP("AirbusFBW/MCDU2SecFpln"); }
+                            else if (buttonIndex == 22) { btnInputXP("AirbusFBW/MCDU2ATC"); }
+                            else if (buttonIndex == 23) { btnInputXP("AirbusFBW/MCDU2Menu"); }
+                            else if (buttonIndex == 24) { btnInputXP("AirbusFBW/MCDU2Airport"); }
                             else if (buttonIndex == 25) { btnInputXP(""); }
-                            else if (buttonIndex == 26) { btnInputXP("AirbusFBW/MCDU1SlewLeft"); }
-                            else if (buttonIndex == 27) { btnInputXP("AirbusFBW/MCDU1SlewUp"); }
-                            else if (buttonIndex == 28) { btnInputXP("AirbusFBW/MCDU1SlewRight"); }
-                            else if (buttonIndex == 29) { btnInputXP("AirbusFBW/MCDU1SlewDown"); }
+                            else if (buttonIndex == 26) { btnInputXP("AirbusFBW/MCDU2SlewLeft"); }
+                            else if (buttonIndex == 27) { btnInputXP("AirbusFBW/MCDU2SlewUp"); }
+                            else if (buttonIndex == 28) { btnInputXP("AirbusFBW/MCDU2SlewRight"); }
+                            else if (buttonIndex == 29) { btnInputXP("AirbusFBW/MCDU2SlewDown"); }
                             else if (buttonIndex == 30) { btnInputXP("AirbusFBW/MCDU2Key1"); }
                             else if (buttonIndex == 31) { btnInputXP("AirbusFBW/MCDU2Key2"); }
                             else if (buttonIndex == 32) { btnInputXP("AirbusFBW/MCDU2Key3"); }
