@@ -40,7 +40,7 @@ namespace GARRINIX {
                     PUCDUV2.Acquire();
                     joysticks.Add(PUCDUV2);
 
-                    Task pollPUCDUV2 = Task.Run(() => PollJoystick(PUCDUV2));
+                    Task.Run(() => PollJoystick(PUCDUV2));
                 }
         
                 if (deviceInstance.InstanceName == "PU AUTOPILOT") {
@@ -54,7 +54,7 @@ namespace GARRINIX {
                     APMAIN.Acquire();
                     joysticks.Add(APMAIN);
 
-                    Task pollAPMAIN = Task.Run(() => PollJoystick(APMAIN));
+                    Task.Run(() => PollJoystick(APMAIN));
                 }
                 if (deviceInstance.InstanceName == "PU AUTOPILOT ADDON") {
                     todetectXPAPADDON = true;
@@ -68,7 +68,7 @@ namespace GARRINIX {
                     APADDON.Acquire();
                     joysticks.Add(APADDON);
 
-                    Task pollAPADDON = Task.Run(() => PollJoystick(APADDON));
+                    Task.Run(() => PollJoystick(APADDON));
                 }
                 if (deviceInstance.InstanceName == "PU CDU V2 CO") {
                     todetectPUCDUV2CO = true;
@@ -81,7 +81,7 @@ namespace GARRINIX {
                     PUCDUV2CO.Acquire();
                     joysticks.Add(PUCDUV2CO);
 
-                    Task pollPUCDUV2CO = Task.Run(() => PollJoystick(PUCDUV2CO));
+                    Task.Run(() => PollJoystick(PUCDUV2CO));
                 }
             }
             if (!todetectPUCDUV2) {

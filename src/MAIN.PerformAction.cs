@@ -1848,7 +1848,7 @@ namespace GARRINIX
                 if (isPressed)
                 {
                     // Überprüfen Sie, ob der ICAO-Typ des Flugzeugs "PRM1" ist.
-                    if (icaolabel.Text == "ICAO : PRM1" && icaolabel.Text == "ICAO : PRM1")
+                    if (icaolabel.Text == "ICAO : PRM1")
                     {
                         // Führen Sie die entsprechende Aktion basierend auf dem gedrückten Button aus.
                         if (buttonIndex == 0) { btnInputXP("sim/FMS2/ls_1l"); }

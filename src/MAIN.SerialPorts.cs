@@ -70,12 +70,12 @@ namespace GARRINIX
         private void RegisterDeviceNotification()
         {
             DEV_BROADCAST_DEVICEINTERFACE dbi = default(DEV_BROADCAST_DEVICEINTERFACE);
-            dbi.dbcc_size = Marshal.SizeOf<DEV_BROADCAST_DEVICEINTERFACE>(dbi);
+            dbi.dbcc_size = Marshal.SizeOf(dbi);
             dbi.dbcc_devicetype = 5;
             dbi.dbcc_classguid = Guid.Empty;
 
-            IntPtr buffer = Marshal.AllocHGlobal(Marshal.SizeOf<DEV_BROADCAST_DEVICEINTERFACE>(dbi));
-            Marshal.StructureToPtr<DEV_BROADCAST_DEVICEINTERFACE>(dbi, buffer, true);
+            IntPtr buffer = Marshal.AllocHGlobal(Marshal.SizeOf(dbi));
+            Marshal.StructureToPtr(dbi, buffer, true);
 
             if (RegisterDeviceNotification(this.Handle, buffer, 0) == IntPtr.Zero)
             {
@@ -89,11 +89,11 @@ namespace GARRINIX
             {
                 switch ((int)m.WParam)
                 {
-                    case 0x8000: // 장치 연결
+                    case DBT_DEVICEARRIVAL: // 장치 연결
                         DetectDevices();
                         PFXdetect();
                         break;
-                    case 0x8004: // 장치 제거
+                    case DBT_DEVICEREMOVECOMPLETE: // 장치 제거
                         DetectDevices();
                         PFXdetect();
                         break;
@@ -336,77 +336,77 @@ namespace GARRINIX
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string publicString = Convert.ToString(commandtext.Text);
-            if (publicString != "")
+            string command = commandtext.Text;
+            if (command != "")
             {
-                SendCommand(publicString);
+                SendCommand(command);
             }
             else return;
         }
       
         private void button2_Click(object sender, EventArgs e)
         {
-            string publicString = Convert.ToString(commandtext.Text);
-            if (publicString != "")
+            string command = commandtext.Text;
+            if (command != "")
             {
-                connector.SetDataRefValue(publicString, 0.0f);
+                connector.SetDataRefValue(command, 0.0f);
 
-                displayText($"{publicString}0");
+                displayText($"{command}0");
             }
             else return;
         }
 
         private void button3_Click(object sender, EventArgs e)
         {
-            string publicString = Convert.ToString(commandtext.Text);
-            if (publicString != "")
+            string command = commandtext.Text;
+            if (command != "")
             {
-                connector.SetDataRefValue(publicString, 1.0f);
+                connector.SetDataRefValue(command, 1.0f);
 
-                displayText($"{publicString}1");
+                displayText($"{command}1");
             }
             else return;
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
-            string publicString = Convert.ToString(commandtext.Text);
-            if (publicString != "")
+            string command = commandtext.Text;
+            if (command != "")
             {
-                connector.SetDataRefValue(publicString, 2.0f);
-                displayText($"{publicString}2");
+                connector.SetDataRefValue(command, 2.0f);
+                displayText($"{command}2");
             }
             else return;
         }
 
         private void button5_Click(object sender, EventArgs e)
         {
-            string publicString = Convert.ToString(commandtext.Text);
-            if (publicString != "")
+            string command = commandtext.Text;
+            if (command != "")
             {
-                connector.SetDataRefValue(publicString, 3.0f);
-                displayText($"{publicString}3");
+                connector.SetDataRefValue(command, 3.0f);
+                displayText($"{command}3");
             }
             else return;
         }
 
         private void button7_Click(object sender, EventArgs e)
         {
-            string publicString = Convert.ToString(commandtext.Text);
-            if (publicString != "")
+            string command = commandtext.Text;
+            if (command != "")
             {
-                connector.SetDataRefValue(publicString, 4.0f);
-                displayText($"{publicString}4");
+                connector.SetDataRefValue(command, 4.0f);
+                displayText($"{command}4");
             }
             else return;
         }
 
         private void button6_Click(object sender, EventArgs e)
         {
-            string publicString = Convert.ToString(commandtext.Text);
-            if (publicString != "")
+            string command = commandtext.Text;
+            if (command != "")
             {
-                SendButtonPressFF(publicString);
+                SendButtonPressFF(command);
             }
             else return;
         }
@@ -662,7 +662,6 @@ namespace GARRINIX
 
         public void PFXteston()
         {
-            yokeValueper = yokeValuebar.Value;
             yokeValueper = yokeValue * 100 / 255;
             throttleValueper = throttleValue * 100 / 255;             
             LrudderValueper = LrudderValue * 100 / 255;               

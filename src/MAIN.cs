@@ -92,7 +92,6 @@ namespace GARRINIX
         {
             if (command == "") { return; }
             SendCommand(command);
-            command = "";
         }
 
         public void bInputXPHTTP(string command)
