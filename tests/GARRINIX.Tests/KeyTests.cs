@@ -53,6 +53,18 @@ namespace GARRINIX.Tests
                 File.AppendAllText(cdu, "0 128\n");
                 App.Until(() => xplane.Commands.Count() == 3);
                 Assert.Equal("AirbusFBW/MCDU2LSK1L", xplane.Commands.Last());
+
+                // the right CDU on an A333, an AT75 and the N816NN 737 goes to the second FMS
+                LoadAircraft(xplane, app, "A333");
+                app.Call("PerformAction", "PU CDU V2", 0, true);
+                LoadAircraft(xplane, app, "AT75");
+                app.Call("PerformAction", "PU CDU V2", 0, true);
+                LoadAircraft(xplane, app, "B738");
+                xplane.ServeText("sim/aircraft/view/acf_tailnum", "N816NN");
+                App.Until(() => app.Get<Label>("tailnumberlabel").Text == "Tailnumber : N816NN");
+                app.Call("PerformAction", "PU CDU V2", 0, true);
+                App.Until(() => xplane.Commands.Count() >= 6);
+                Assert.Equal(new[] { "sim/FMS2/ls_1l", "sim/FMS2/ls_1l", "sim/FMS2/ls_1l" }, xplane.Commands.Skip(3));
             }
         }
 
