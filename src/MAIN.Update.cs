@@ -3,6 +3,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Net.Http;
+using System.Threading.Tasks;
 
 namespace GARRINIX
 {
@@ -35,6 +36,10 @@ namespace GARRINIX
                 {
                     displayText($"Request error: {ex.Message}");
                 }
+                catch (TaskCanceledException)
+                {
+                    displayText("Request error: no answer in time");
+                }
             }
         }
 
@@ -61,6 +66,10 @@ namespace GARRINIX
                 catch (HttpRequestException ex)
                 {
                     displayText($"Request error: {ex.Message}");
+                }
+                catch (TaskCanceledException)
+                {
+                    displayText("Request error: no answer in time");
                 }
                 catch (IOException ex)
                 {

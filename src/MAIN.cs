@@ -171,6 +171,10 @@ namespace GARRINIX
                 {
                     displayText($"Request error: {ex.Message}");
                 }
+                catch (TaskCanceledException)
+                {
+                    displayText("Request error: no answer in time");
+                }
 
 
             }

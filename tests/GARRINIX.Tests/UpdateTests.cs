@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -104,6 +106,30 @@ namespace GARRINIX.Tests
                 Assert.Contains("Request error", app.Log);
                 Assert.False(app.Get<GroupBox>("updategb").Visible);
                 Assert.True(app.Main.Visible);
+            }
+        }
+
+        [Fact]
+        public void ServersThatNeverAnswerAreLogged()
+        {
+            // accepts connections and never answers: each request ends at HttpClient's 100 s timeout
+            var silent = new TcpListener(IPAddress.Loopback, 18387);
+            silent.Start();
+            try
+            {
+                using (var app = new App())
+                {
+                    app.Set("updateUrl", "http://localhost:18387/version.txt");
+                    var press = Task.Run(() => app.Call("SendButtonPressFF", "EXEC"));
+                    app.Call("updatecheck");
+                    App.Until(() => press.IsCompleted, 30000);
+                    press.Wait();
+                    Assert.Equal(2, app.Log.Split('\n').Count(line => line == "Request error: no answer in time"));
+                }
+            }
+            finally
+            {
+                silent.Stop();
             }
         }
 
