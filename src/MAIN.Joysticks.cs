@@ -292,7 +292,7 @@ namespace GARRINIX {
         protected override void OnFormClosing(FormClosingEventArgs e) {
             PFXvaluesSave();
             base.OnFormClosing(e);
-            UnregisterDeviceNotification(this.Handle);
+            UnregisterDeviceNotification(deviceNotification);
         }
 
 
@@ -343,10 +343,10 @@ namespace GARRINIX {
             this.WindowState = FormWindowState.Normal;
         }
         private void quitToolStripMenuItem_Click(object sender, EventArgs e) {
-            Application.Exit();
-            Environment.Exit(0);
             notifyIcon1.Visible = false;
             notifyIcon1.Dispose();
+            Application.Exit();
+            Environment.Exit(0);
             Process.GetCurrentProcess().Kill();
         }
         private void minimizebutton_Click(object sender, EventArgs e) {

@@ -77,7 +77,9 @@ namespace GARRINIX
             IntPtr buffer = Marshal.AllocHGlobal(Marshal.SizeOf(dbi));
             Marshal.StructureToPtr(dbi, buffer, true);
 
-            if (RegisterDeviceNotification(this.Handle, buffer, 0) == IntPtr.Zero)
+            deviceNotification = RegisterDeviceNotification(this.Handle, buffer, 0);
+            Marshal.FreeHGlobal(buffer);
+            if (deviceNotification == IntPtr.Zero)
             {
                 MessageBox.Show("Failed to register for device notifications.");
             }

@@ -85,6 +85,7 @@ namespace GARRINIX
 
         [DllImport("user32.dll", SetLastError = true)]
         private static extern bool UnregisterDeviceNotification(nint handle);
+        private IntPtr deviceNotification;
 
         SharpDX.DirectInput.DirectInput directInput;
 
